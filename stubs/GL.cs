@@ -6,7 +6,7 @@ namespace CsGL.OpenGL
 {
     public class GL
     {
-        const string Knihovna = "libGL.so.1";
+        internal const string Knihovna = "libGL.so.1";
 
         public const uint GL_TRIANGLES = 0x0004;
         public const uint GL_DEPTH_BUFFER_BIT = 0x0100;

@@ -54,10 +54,10 @@ namespace CsGL.OpenGL
         [DllImport("libX11.so.6")] static extern int XDefaultScreen(IntPtr display);
         [DllImport("libX11.so.6")] static extern int XFree(IntPtr data);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
-        [DllImport("libGL.so.1")] static extern IntPtr glXChooseVisual(IntPtr display, int screen, int[] attributes);
-        [DllImport("libGL.so.1")] static extern IntPtr glXCreateContext(IntPtr display, IntPtr visual, IntPtr share, bool direct);
-        [DllImport("libGL.so.1")] static extern bool glXMakeCurrent(IntPtr display, IntPtr drawable, IntPtr context);
-        [DllImport("libGL.so.1")] static extern void glXSwapBuffers(IntPtr display, IntPtr drawable);
-        [DllImport("libGL.so.1")] static extern void glXDestroyContext(IntPtr display, IntPtr context);
+        [DllImport(GL.Knihovna)] static extern IntPtr glXChooseVisual(IntPtr display, int screen, int[] attributes);
+        [DllImport(GL.Knihovna)] static extern IntPtr glXCreateContext(IntPtr display, IntPtr visual, IntPtr share, bool direct);
+        [DllImport(GL.Knihovna)] static extern bool glXMakeCurrent(IntPtr display, IntPtr drawable, IntPtr context);
+        [DllImport(GL.Knihovna)] static extern void glXSwapBuffers(IntPtr display, IntPtr drawable);
+        [DllImport(GL.Knihovna)] static extern void glXDestroyContext(IntPtr display, IntPtr context);
     }
 }
