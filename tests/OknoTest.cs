@@ -16,9 +16,9 @@ namespace Dancing_Signature.Tests
             {
                 okno.ClientSize = new Size(600, 600);
                 okno.Show();
-                Ukazuj(okno);
+                Ukazuj();
                 okno.ClientSize = new Size(sirka, vyska);
-                Ukazuj(okno);
+                Ukazuj();
                 Prostredi prostredi = (Prostredi)okno.Controls[0];
                 Assert.Equal("Dancing Signature", okno.Text);
                 Assert.Equal(okno.ClientSize, prostredi.Size);
@@ -43,7 +43,7 @@ namespace Dancing_Signature.Tests
             }
         }
 
-        static void Ukazuj(Form okno)
+        static void Ukazuj()
         {
             for (int i = 0; i < 20; i++)
             {
